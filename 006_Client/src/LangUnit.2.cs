@@ -1,5 +1,7 @@
 using System.Windows;
 
+namespace Client.Basic;
+
 public partial class LangUnit : DependencyObject
 {
     /// <summary>

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 
+namespace Client.Basic;
+
 public partial class LangUnit : DependencyObject
 {
 

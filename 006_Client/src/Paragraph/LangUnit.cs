@@ -1,6 +1,6 @@
 using System.Windows;
 
-namespace Paragraph
+namespace Client.Basic
 {
     /// <summary>
     /// 显示标签项
