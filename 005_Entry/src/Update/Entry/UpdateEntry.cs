@@ -1,3 +1,4 @@
+using BuildCustomTask;
 using Lib.Log;
 using Lib.Update.Client;
 using System;

@@ -15,5 +15,7 @@ namespace Update.Entry
         public string TempFolder { get;  set; }
 
         public string UpdateName { get;  set; }
+
+        public string ExcutePath { get; set; }
         }
     }
