@@ -120,6 +120,7 @@ namespace Client.Update
             Log.NLogSavePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),$"{type}Update\\Log\\");
             Log.ReConfig();
             Log.Info($"Handle->{type.ToString()}");
+            SetCul(type.Value);
             var view = new MainViewModel();
             Window win = null;
             switch (type.Value)

@@ -49,6 +49,7 @@ namespace Client.Update.Views
         private void Storyboard_Completed(object sender, EventArgs e)
         {
             MainViewModel.StartUpdate();
+            MainViewModel.EndUpdate();
         }
 
         private void Grid_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)

@@ -1,4 +1,6 @@
+using System;
 using System.Windows;
+using Client.Update.ViewModels;
 
 namespace Client.Update.Views
 {
@@ -13,6 +15,17 @@ namespace Client.Update.Views
         public LSPsUpdateView()
         {
             InitializeComponent();
+        }
+
+        private void LSPsUpdateView_Loaded(object sender, RoutedEventArgs e)
+        {
+            (DataContext as MainViewModel).CopyRollBackFiles();
+        }
+
+        private void Storyboard_Completed(object sender, EventArgs e)
+        {
+            (DataContext as MainViewModel).StartUpdate();
+            (DataContext as MainViewModel).EndUpdate();
         }
     }
 }
