@@ -28,7 +28,6 @@ using AutoMapper;
 using STSdb4.Interfaces.Diagnostics;
 using Grpc.Core;
 using Update.Entry;
-using Lib.UpdateService.DataContract;
 
 namespace Client.Wpf.Shell
 {
@@ -374,12 +373,12 @@ namespace Client.Wpf.Shell
 
             var update = new UpdateViewModel(new UpdateParaModel()
             {
-                DomainType = CacheService.Current.DomainType.ToString(),
+                Tag = CacheService.Current.DomainType.ToString(),
                 ExcutePath = source,
-                TmpPath = tmpPath,
+                TempFolder = tmpPath,
                 Version = Version,
-                UpdatePort = GetConfig<int>("UpdatePort"),
-                UpdateServer = GetConfig<string>("ServerIP")
+                Port = GetConfig<int>("UpdatePort"),
+                Server = GetConfig<string>("ServerIP")
             });
 
             update.UpdateAction = (needUpdate, hasError) =>
@@ -419,7 +418,7 @@ namespace Client.Wpf.Shell
                 ServerIP = GetConfig<string>("ServerIP"),
                 UpdatePort = GetConfig<int>("UpdatePort"),
                 Version = Assembly.GetExecutingAssembly().GetName().Version,
-                UpdateType = UpdateType.Normal,
+                UpdateType = UpdateType.CTC,
                 Tag = CacheService.Current.IsCustom && !string.IsNullOrEmpty(CacheService.Current.CustomNameShort) ? CacheService.Current.CustomNameShort : CacheService.Current.DomainType.ToString()
             };
             var updateImpl = new UpdateEntryParas()
