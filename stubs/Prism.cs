@@ -52,3 +52,42 @@ namespace Prism.Regions
         }
     }
 }
+
+namespace Prism.Modularity
+{
+    public interface IModule
+    {
+        void Initialize();
+    }
+}
+
+namespace Prism.Interactivity.InteractionRequest
+{
+    public interface INotification
+    {
+        string Title { get; set; }
+    }
+
+    /// <summary>Raise hands the notification to whoever shows it (Raised), and the callback to call when done.</summary>
+    public class InteractionRequest<T> where T : INotification
+    {
+        public event EventHandler<InteractionRequestedEventArgs> Raised;
+
+        public void Raise(T context, Action<T> callback)
+        {
+            Raised?.Invoke(this, new InteractionRequestedEventArgs(context, () => callback?.Invoke(context)));
+        }
+    }
+
+    public class InteractionRequestedEventArgs : EventArgs
+    {
+        public InteractionRequestedEventArgs(INotification context, Action callback)
+        {
+            Context = context;
+            Callback = callback;
+        }
+
+        public INotification Context { get; }
+        public Action Callback { get; }
+    }
+}

@@ -1,26 +1,20 @@
 using Client.Basic;
 using Client.Common.Base;
 using Client.Common.ViewModel;
-using Client.Common.Web;
 using Client.Controls;
 using Client.EntityModels.Enums;
 using Client.EntityModels.Login;
-using Client.EntityModels.SysMems;
 using Client.MapModels;
 using Client.Modules.LoginV2.Views;
 using Client.Service;
 using Client.Service.WcfService;
-using Client.Service.WebService;
-using Core.Model.MiscModel;
 using Lib.Log;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Prism.Interactivity.InteractionRequest;
-using STSdb4.Client;
 using System.Reactive.Linq;
 using System.Reactive.Threading;
 using System.Reactive.Threading.Tasks;
-using System.Reactive.Windows.Threading;
 using System.Resources;
 using System.Windows;
 using System.Windows.Threading;
@@ -41,7 +35,7 @@ namespace Client.Modules.LoginV2.ViewModels
 
             // The argument is stored as its string form, so any non-null object is accepted.
             TransFileName = Arg.ToString();
-            StaticService.CacheService.Current.TransFileName = this.TransFileName;
+            Client.Service.StaticService.CacheService.Current.TransFileName = this.TransFileName;
         }
     }
 }

@@ -1,13 +1,9 @@
 using Client.Basic;
-using Client.Basic.LanguageManager;
 using Client.Common;
 using Client.Common.Base;
 using Client.Common.Instance;
 using Client.Common.Manager;
 using Client.Common.ViewModel;
-using Client.Config;
-using Client.Configuration;
-using Client.Controller;
 using Client.Controls.Base;
 using Client.Controls.Themes;
 using Client.EntityModels.Enums;

@@ -1,4 +1,9 @@
+using System.Collections.Generic;
 using Client.Basic;
+using Client.Common;
+using Client.EntityModels.Enums;
+using Client.MapModels;
+using Core.Model.MemoryWriting;
 
 namespace Client.Service.StaticService
 {
@@ -45,6 +50,47 @@ namespace Client.Service.StaticService
         public CurrentViewProcess ViewProcess { get; set; }
         public bool IsNoServer { get; set; }
         public bool IsInitConnected { get; set; }
+
+        /// <summary>The user logged in.</summary>
+        public UserInfoVModel User { get; set; }
+
+        /// <summary>The logo the server gave at login, as the client's icons (BitmapImage).</summary>
+        public object IIcon { get; set; }
+        public object IIconM { get; set; }
+        public object IIconA { get; set; }
+        public IconType IconType { get; set; }
+
+        public string ThemeName { get; set; }
+        public string ColorName { get; set; }
+
+        /// <summary>Whether images in files are translated too (the user's EnableTransImage).</summary>
+        public bool EnableTransImage { get; set; }
+
+        /// <summary>The memory domains, the edition's first.</summary>
+        public List<MemoryDomain> AllDomains { get; set; }
+
+        /// <summary>The languages the user translates between.</summary>
+        public List<FlagInfoVModel> AllFlags { get; set; }
+
+        /// <summary>The target of the last translation.</summary>
+        public string TransFileName { get; set; }
+
+        public DoubleLangEnum DoubleLangEnum { get; set; }
+        public TranslateMode TranslateMode { get; set; }
+
+        /// <summary>The file type a PDF or image is translated into; none keeps the source's.</summary>
+        public string TranslateSelectFileType { get; set; }
+
+        /// <summary>Pages per part when the user splits the next file; none lets the server decide.</summary>
+        public int? SplitPages { get; set; }
+    }
+
+    /// <summary>How files are translated: the tray menu's two modes, or offline.</summary>
+    public enum TranslateMode
+    {
+        NormalMode,
+        ExactMode,
+        Offline
     }
 
     public enum CurrentViewProcess

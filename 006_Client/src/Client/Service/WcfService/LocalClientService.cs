@@ -1,7 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows;
+using Client.Controls.Themes;
+using Client.EntityModels.Login;
+using Client.EntityModels.SystemInfo;
+using Client.MapModels;
+using Client.Service.Extensions;
 using Client.Service.StaticService;
+using Core.Model;
+using Core.Model.MemoryWriting;
 using Newtonsoft.Json;
 
 namespace Client.Service.WcfService
@@ -11,6 +22,12 @@ namespace Client.Service.WcfService
     /// </summary>
     public partial class LocalClientService
     {
+        private const string UserConfigurations = "UserConfigurations";
+        private const string DomainUserInfos = "DomainUserInfos";
+        private const string UserFlags = "UserFlags";
+        private const string CustomPalettes = "CustomPalettes";
+        private const string CustomBrushes = "CustomBrushes";
+
         /// <summary>Records this process (id, name, start time, folder) in the edition's folder, ProcessInfo.json.</summary>
         public void SaveProcessInfo()
         {
@@ -19,5 +36,154 @@ namespace Client.Service.WcfService
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "ProcessInfo.json"), JsonConvert.SerializeObject(new { process.Id, process.ProcessName, process.StartTime, Environment.CurrentDirectory }));
         }
+
+        #region user configurations
+        /// <summary>The first configuration that match takes, given the user name it is kept under (lower case); null when none.</summary>
+        public UserConfigurationVModel GetUserConfiguration(Func<string, UserConfigurationVModel, bool> match)
+        {
+            return AllUserConfigurations().FirstOrDefault(pair => match(pair.Key, pair.Value)).Value;
+        }
+
+        public List<UserConfigurationVModel> GetAllUserConfigurations()
+        {
+            return AllUserConfigurations().Values.ToList();
+        }
+
+        /// <summary>Keeps the configuration under the user name in lower case, so names differing in case are one user.</summary>
+        public void SetUserConfiguration(string userName, UserConfiguration entity)
+        {
+            var all = STSHelper.Load<Dictionary<string, UserConfiguration>>(UserConfigurations) ?? new Dictionary<string, UserConfiguration>();
+            all[userName.ToLower()] = entity;
+            STSHelper.Save(UserConfigurations, all);
+        }
+
+        private Dictionary<string, UserConfigurationVModel> AllUserConfigurations()
+        {
+            return STSHelper.Load<Dictionary<string, UserConfigurationVModel>>(UserConfigurations) ?? new Dictionary<string, UserConfigurationVModel>();
+        }
+
+        /// <summary>
+        /// Fills what a new user's configuration takes from the client: the interface language it shows, and where
+        /// translations go (the desktop).
+        /// </summary>
+        public void SaveExtend(UserConfiguration config)
+        {
+            config.UILang = config.UILang ?? CacheService.Current.SepicalLang;
+            config.TranslateFilePath = config.TranslateFilePath ?? Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+        }
+
+        public void EnableIsImage(bool enable)
+        {
+            CacheService.Current.EnableTransImage = enable;
+        }
+
+        /// <summary>Every language a file can be translated between, the default source first and target second.</summary>
+        public Task<IEnumerable<FlagInfo>> GetDefaultFlags()
+        {
+            return Task.FromResult(Enum.GetNames(typeof(LanguageType)).Select(code => new FlagInfo { LangCode = code }));
+        }
+
+        /// <summary>Keeps the languages of the user logged in.</summary>
+        public Task SaveUserFlags(List<FlagInfo> flags)
+        {
+            var all = STSHelper.Load<Dictionary<string, List<FlagInfo>>>(UserFlags) ?? new Dictionary<string, List<FlagInfo>>();
+            all[CacheService.Current.User.UserName.ToLower()] = flags;
+            STSHelper.Save(UserFlags, all);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>The memory domains, kept in the cache too: the client's edition.</summary>
+        public Task<List<MemoryDomain>> GetAllDomains()
+        {
+            CacheService.Current.AllDomains = new List<MemoryDomain> { new MemoryDomain { Id = (int)CacheService.Current.DomainType.ToEnum<DomainType>(), Name = CacheService.Current.DomainType } };
+            return Task.FromResult(CacheService.Current.AllDomains);
+        }
+        #endregion
+
+        #region animations
+        public Task<DomainUserInfo> GetDomainUserInfo(string userName)
+        {
+            var all = STSHelper.Load<Dictionary<string, DomainUserInfo>>(DomainUserInfos);
+            return Task.FromResult(all != null && all.TryGetValue(userName.ToLower(), out var info) ? info : null);
+        }
+
+        /// <summary>Keeps whether the animations of the user logged in take no time.</summary>
+        public void ChangeTimeSpan(bool isZero)
+        {
+            var userName = CacheService.Current.User.UserName.ToLower();
+            var all = STSHelper.Load<Dictionary<string, DomainUserInfo>>(DomainUserInfos) ?? new Dictionary<string, DomainUserInfo>();
+            all[userName] = new DomainUserInfo { UserName = userName, EnabledAni = !isZero };
+            STSHelper.Save(DomainUserInfos, all);
+        }
+        #endregion
+
+        #region themes
+        /// <summary>The one theme, Normal, with the edition's colour.</summary>
+        public List<ExtendStyleToColorVModel> GetThemes()
+        {
+            return new List<ExtendStyleToColorVModel> { new ExtendStyleToColorVModel { StyleName = "Normal", ColorNames = new List<ColorNameInfo> { new ColorNameInfo { Name = CacheService.Current.DomainType } } } };
+        }
+
+        /// <summary>The themes, with the user's theme and colour checked.</summary>
+        public IEnumerable<ExtendStyleToColorVModel> GetCurrentThemeColors(string userName, DomainType domainType)
+        {
+            var config = GetUserConfiguration((user, k) => user == userName.ToLower());
+            var themes = GetThemes();
+            themes.ForEach(theme =>
+            {
+                theme.IsChecked = theme.StyleName == config.ThemeName;
+                theme.ColorNames.ForEach(color => color.IsChecked = theme.IsChecked && color.Name == config.ColorName);
+            });
+            return themes;
+        }
+
+        public void ChangeTheme(string themeName)
+        {
+            CacheService.Current.ThemeName = themeName;
+        }
+
+        /// <summary>
+        /// Gives the palette the colours of Themes/&lt;theme&gt;.xaml; isCustom says that the user's own colours
+        /// are laid over them next.
+        /// </summary>
+        public void ChangePalletteByXaml(string themeName, string colorName, bool isCustom = false)
+        {
+            var colors = Application.LoadComponent(new Uri("/Client.Controls;component/Themes/" + themeName + ".xaml", UriKind.Relative)) as ResourceDictionary;
+            var pallette = (Application.Current.Resources.MergedDictionaries[0]["paletteManager"] as PaletteManager).Pallette;
+            typeof(Pallette).GetProperties().Where(p => colors.Contains(p.Name)).ToList().ForEach(p => p.SetValue(pallette, colors[p.Name]));
+            CacheService.Current.ColorName = colorName;
+        }
+
+        /// <summary>Takes the user's own colours, already laid over the palette, as the current ones.</summary>
+        public void ChangePalletteByLocalDB(string themeName, string colorName)
+        {
+            CacheService.Current.ThemeName = themeName;
+            CacheService.Current.ColorName = colorName;
+        }
+
+        /// <summary>Adds the names of the user's own colour sets to palettes.</summary>
+        public Task<List<PaletteModelVModel>> GetCustomColorNames(string userName, List<PaletteModelVModel> palettes)
+        {
+            var all = STSHelper.Load<Dictionary<string, List<string>>>(CustomPalettes);
+            if (all != null && all.TryGetValue(userName.ToLower(), out var names))
+            {
+                palettes.AddRange(names.Select(name => new PaletteModelVModel { Name = name }));
+            }
+            return Task.FromResult(palettes);
+        }
+
+        /// <summary>The user's own colours of a theme's colour set; null when the user has none.</summary>
+        public List<BrushInfo> GetCustomBrushes(string userName, string themeName, string colorName)
+        {
+            var all = STSHelper.Load<Dictionary<string, List<BrushInfo>>>(CustomBrushes);
+            return all != null && all.TryGetValue(userName.ToLower() + "_" + themeName + "_" + colorName, out var brushes) ? brushes : null;
+        }
+
+        /// <summary>The colours of a colour file, a JSON list of names and values.</summary>
+        public List<BrushInfo> LoadCtcColorFile(string fileName)
+        {
+            return JsonConvert.DeserializeObject<List<BrushInfo>>(File.ReadAllText(fileName));
+        }
+        #endregion
     }
 }
