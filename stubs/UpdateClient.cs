@@ -57,7 +57,8 @@ namespace Lib.Update.Client
         {
             return Task.Run(() =>
             {
-                var newest = Directory.GetDirectories(Path.Combine(ClientManager.PackageFolder, tag))
+                // A folder that is not there is a server that cannot be reached; a tag without packages has no update.
+                var newest = Directory.GetDirectories(ClientManager.PackageFolder, tag).SelectMany(Directory.GetDirectories)
                     .Select(dir => Version.TryParse(Path.GetFileName(dir), out var v) ? v : null)
                     .Where(v => v != null).DefaultIfEmpty(version).Max();
                 ClientManager.NewVersion = newest;
