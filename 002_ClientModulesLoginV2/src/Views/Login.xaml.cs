@@ -24,6 +24,15 @@ namespace Client.Modules.LoginV2.Views
 
         private LoginViewModel ViewModel => (LoginViewModel)DataContext;
 
+        /// <summary>Before login the logo turns the inputs off and on again, as a failed login does.</summary>
+        private void Logo_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            if (ViewModel.IsLogin)
+            {
+                ViewModel.ToBubbles();
+            }
+        }
+
         private void PasswordBox_PasswordChanged(object sender, RoutedEventArgs e)
         {
             ViewModel.UserInfo.Password = ((PasswordBox)sender).Password;
