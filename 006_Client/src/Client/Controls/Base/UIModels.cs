@@ -37,7 +37,7 @@ namespace Client.Controls.Base
     /// <summary>The menu after login; FileType is the kind of file translated last.</summary>
     public class UILogedMenuModel : UIModel
     {
-        public TransFileType FileType { get; set; }
+        public TransFileType? FileType { get; set; }
     }
 
     public class UIPercentModel : UIModel
