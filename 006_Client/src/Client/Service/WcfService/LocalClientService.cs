@@ -52,9 +52,7 @@ namespace Client.Service.WcfService
         /// <summary>Keeps the configuration under the user name in lower case, so names differing in case are one user.</summary>
         public void SetUserConfiguration(string userName, UserConfiguration entity)
         {
-            var all = STSHelper.Load<Dictionary<string, UserConfiguration>>(UserConfigurations) ?? new Dictionary<string, UserConfiguration>();
-            all[userName.ToLower()] = entity;
-            STSHelper.Save(UserConfigurations, all);
+            STSHelper.SaveItem(UserConfigurations, userName.ToLower(), entity);
         }
 
         private Dictionary<string, UserConfigurationVModel> AllUserConfigurations()
@@ -86,9 +84,7 @@ namespace Client.Service.WcfService
         /// <summary>Keeps the languages of the user logged in.</summary>
         public Task SaveUserFlags(List<FlagInfo> flags)
         {
-            var all = STSHelper.Load<Dictionary<string, List<FlagInfo>>>(UserFlags) ?? new Dictionary<string, List<FlagInfo>>();
-            all[CacheService.Current.User.UserName.ToLower()] = flags;
-            STSHelper.Save(UserFlags, all);
+            STSHelper.SaveItem(UserFlags, CacheService.Current.User.UserName.ToLower(), flags);
             return Task.CompletedTask;
         }
 
@@ -103,17 +99,14 @@ namespace Client.Service.WcfService
         #region animations
         public Task<DomainUserInfo> GetDomainUserInfo(string userName)
         {
-            var all = STSHelper.Load<Dictionary<string, DomainUserInfo>>(DomainUserInfos);
-            return Task.FromResult(all != null && all.TryGetValue(userName.ToLower(), out var info) ? info : null);
+            return Task.FromResult(STSHelper.LoadItem<DomainUserInfo>(DomainUserInfos, userName.ToLower()));
         }
 
         /// <summary>Keeps whether the animations of the user logged in take no time.</summary>
         public void ChangeTimeSpan(bool isZero)
         {
             var userName = CacheService.Current.User.UserName.ToLower();
-            var all = STSHelper.Load<Dictionary<string, DomainUserInfo>>(DomainUserInfos) ?? new Dictionary<string, DomainUserInfo>();
-            all[userName] = new DomainUserInfo { UserName = userName, EnabledAni = !isZero };
-            STSHelper.Save(DomainUserInfos, all);
+            STSHelper.SaveItem(DomainUserInfos, userName, new DomainUserInfo { UserName = userName, EnabledAni = !isZero });
         }
         #endregion
 
@@ -164,19 +157,15 @@ namespace Client.Service.WcfService
         /// <summary>Adds the names of the user's own colour sets to palettes.</summary>
         public Task<List<PaletteModelVModel>> GetCustomColorNames(string userName, List<PaletteModelVModel> palettes)
         {
-            var all = STSHelper.Load<Dictionary<string, List<string>>>(CustomPalettes);
-            if (all != null && all.TryGetValue(userName.ToLower(), out var names))
-            {
-                palettes.AddRange(names.Select(name => new PaletteModelVModel { Name = name }));
-            }
+            var names = STSHelper.LoadItem<List<string>>(CustomPalettes, userName.ToLower()) ?? new List<string>();
+            palettes.AddRange(names.Select(name => new PaletteModelVModel { Name = name }));
             return Task.FromResult(palettes);
         }
 
         /// <summary>The user's own colours of a theme's colour set; null when the user has none.</summary>
         public List<BrushInfo> GetCustomBrushes(string userName, string themeName, string colorName)
         {
-            var all = STSHelper.Load<Dictionary<string, List<BrushInfo>>>(CustomBrushes);
-            return all != null && all.TryGetValue(userName.ToLower() + "_" + themeName + "_" + colorName, out var brushes) ? brushes : null;
+            return STSHelper.LoadItem<List<BrushInfo>>(CustomBrushes, userName.ToLower() + "_" + themeName + "_" + colorName);
         }
 
         /// <summary>The colours of a colour file, a JSON list of names and values.</summary>

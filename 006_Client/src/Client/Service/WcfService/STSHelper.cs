@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
 using STSdb4.Interfaces.Diagnostics;
@@ -59,6 +60,21 @@ namespace Client.Service.WcfService
             {
                 throw new STSDBException(file + ": " + e.Message);
             }
+        }
+
+        /// <summary>The value kept under key in the table name; default when there is none.</summary>
+        internal static T LoadItem<T>(string name, string key)
+        {
+            var all = Load<Dictionary<string, T>>(name);
+            return all != null && all.TryGetValue(key, out var value) ? value : default(T);
+        }
+
+        /// <summary>Keeps value under key in the table name, beside the others.</summary>
+        internal static void SaveItem<T>(string name, string key, T value)
+        {
+            var all = Load<Dictionary<string, T>>(name) ?? new Dictionary<string, T>();
+            all[key] = value;
+            Save(name, all);
         }
 
         internal static void Save(string name, object value)
