@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Linq;
 using Client.Common;
+using Client.Common.Entry;
 using Client.Common.ViewModel;
 using Client.EntityModels.Login;
 using Client.MapModels;
@@ -98,7 +99,7 @@ namespace Tests
         [Fact]
         public void OtherItems_ForwardTheirNotifications_LogoutAndExitAtOnceWhenNotTranslating()
         {
-            Listen("ShowAboutCTC", "ShowSettingCommand", "ShowModifyPassCommand", "ShowSelectLangCommand", "ShowMemoriesAndFiles", "ShowOrHideFloatWindow", "HandleRestart", "DisposeNotify");
+            Listen("ShowAboutCTC", "ShowSettingCommand", "ShowModifyPassCommand", "ShowSelectLangCommand", "ShowMemoriesAndFiles", "ShowOrHideFloatWindow", "Restart", "DisposeNotify");
 
             foreach (var tag in new[] { "about", "set", "changepw", "langsetting", "mymemory", "historyfile", "hide", "logout", "exit" })
             {
@@ -108,7 +109,7 @@ namespace Tests
             Assert.Equal(new (string, object)[]
             {
                 ("ShowAboutCTC", ""), ("ShowSettingCommand", ""), ("ShowModifyPassCommand", ""), ("ShowSelectLangCommand", ""),
-                ("ShowMemoriesAndFiles", true), ("ShowMemoriesAndFiles", false), ("ShowOrHideFloatWindow", false), ("HandleRestart", ""), ("DisposeNotify", "")
+                ("ShowMemoriesAndFiles", true), ("ShowMemoriesAndFiles", false), ("ShowOrHideFloatWindow", false), ("Restart", EntryParaments.Restart), ("DisposeNotify", "")
             }, Messages);
         }
     }

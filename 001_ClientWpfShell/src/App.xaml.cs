@@ -83,7 +83,26 @@ namespace Client.Wpf.Shell
             InitKeyVarsFirst();
             InitStartArg(e);
             InitAndRun(e);
+            InitEntryReceivers(e);
             LogSysInfos();
+        }
+
+        /// <summary>
+        /// Exit (DisposeNotify) ends the client. Logout and the logged-in-elsewhere prompt (Restart) stop a running
+        /// translation, free the single-instance lock that CheckTwice took and start CTC.exe again with this
+        /// process's arguments; the new process opens at the login screen.
+        /// </summary>
+        private void InitEntryReceivers(StartupEventArgs e)
+        {
+            MessageReceiver.MessageReceive(this, EntryParaments.DisposeNotify.ToString(), arg => Shutdown());
+            MessageReceiver.MessageReceive(this, EntryParaments.Restart.ToString(), arg =>
+            {
+                MessageBase.Notify("RestartToStopTranslate", "");
+                mutex.ReleaseMutex();
+                mutex.Dispose();
+                Process.Start(Process.GetCurrentProcess().MainModule.FileName, string.Join(" ", e.Args.Select(a => $"\"{a}\"")));
+                Shutdown();
+            });
         }
 
         private async void LogSysInfos()

@@ -7,6 +7,7 @@ using System.Windows;
 using Client.Basic;
 using Client.Common;
 using Client.Common.Base;
+using Client.Common.Entry;
 using Client.Common.ViewModel;
 using Client.EntityModels.Login;
 using Client.EntityModels.Menu;
@@ -287,14 +288,14 @@ namespace Client.Modules.LoginV2
                     await modelBase.ExecuteRequestAsync(ClientManager.Proxy.LogoutAsync(),"LogoutAsync");
                     // The restart notification is sent only after the logout request has been
                     // awaited.
-                    MessageBase.Notify("HandleRestart","");
+                    MessageBase.Notify(EntryParaments.Restart);
                 }
               , () => { }, true);
             }
             else
             {
                 await modelBase.ExecuteRequestAsync(ClientManager.Proxy.LogoutAsync(), "LogoutAsync");
-                MessageBase.Notify("HandleRestart","");
+                MessageBase.Notify(EntryParaments.Restart);
             }
         }
 
