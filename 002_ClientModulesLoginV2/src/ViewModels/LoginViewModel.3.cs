@@ -241,16 +241,17 @@ namespace Client.Modules.LoginV2.ViewModels
         }
 
         /// <summary>Applies the user's languages, theme, animations and interface language, and shows the menu.</summary>
-        private Task LoginSuccessed(UserInfoVModel user)
+        private async Task LoginSuccessed(UserInfoVModel user)
         {
             var userName = user.UserName.ToLower();
             LoadFlags(userName);
             InitThemeStyles(userName);
             InitAni(GetEnabledAni(userName));
             SetUILang(userName);
+            // The menu was built in the language the client started in; its texts follow the user's.
+            await InitContextMenu(true);
             ChangeLoginSuccessedUIModel();
             CacheService.Current.ViewProcess = CurrentViewProcess.Main;
-            return Task.CompletedTask;
         }
 
         /// <summary>The user's languages, with the two a file is translated from and into.</summary>
