@@ -65,6 +65,14 @@ namespace Core.ClientService.Client
             string memoryLibId, bool isDebug, TranslateMode translateMode, int? splitPages, string termLibId,
             Action<StepInfo<CS_MergeTranslateStep>> progress, Action<int> splitCount, Action<string> splitFileTranslated, CancellationToken token)
         {
+            // As a client library's reports do, each callback runs on the caller's SynchronizationContext where it had one.
+            var context = SynchronizationContext.Current;
+            void Report<T>(Action<T> callback, T value)
+            {
+                if (callback == null) return;
+                if (context != null) context.Send(_ => callback(value), null);
+                else callback(value);
+            }
             return Task.Run(async () =>
             {
                 var text = ReadText(srcFullPath);
@@ -74,13 +82,13 @@ namespace Core.ClientService.Client
                     throw new FaultException<SourceLanguageIsWrongException>(new SourceLanguageIsWrongException { DetectedLanguageType = detected.Value });
                 }
                 var parts = 1 + (int)(new FileInfo(srcFullPath).Length / PartSize);
-                splitCount?.Invoke(parts);
+                Report(splitCount, parts);
                 for (int part = 0; part < parts; part++)
                 {
                     for (int step = 1; step <= 10; step++)
                     {
                         await Task.Delay(100, token);
-                        progress?.Invoke(new StepInfo<CS_MergeTranslateStep>
+                        Report(progress, new StepInfo<CS_MergeTranslateStep>
                         {
                             Percent = 100.0 * (part * 10 + step) / (parts * 10),
                             Child = new StepInfo<CS_MergeTranslateStep>
@@ -90,7 +98,7 @@ namespace Core.ClientService.Client
                             }
                         });
                     }
-                    splitFileTranslated?.Invoke(Path.GetFileName(srcFullPath) + " (" + (part + 1) + "/" + parts + ")");
+                    Report(splitFileTranslated, Path.GetFileName(srcFullPath) + " (" + (part + 1) + "/" + parts + ")");
                 }
                 token.ThrowIfCancellationRequested();
                 var target = Path.Combine(tgtDir, Path.GetFileNameWithoutExtension(srcFullPath) + "." + tgtLanguageType + Path.GetExtension(srcFullPath));

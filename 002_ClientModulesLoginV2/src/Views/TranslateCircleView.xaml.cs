@@ -24,7 +24,9 @@ namespace Client.Modules.LoginV2.Views
 
         private async void Translate_Click(object sender, RoutedEventArgs e)
         {
-            var dialog = new OpenFileDialog();
+            // Only the file types the view model knows (GetFileType).
+            const string types = "*.doc;*.docx;*.ppt;*.pptx;*.xls;*.xlsx;*.pdf;*.txt;*.odt";
+            var dialog = new OpenFileDialog { Filter = types + "|" + types };
             if (dialog.ShowDialog() != true)
             {
                 return;
