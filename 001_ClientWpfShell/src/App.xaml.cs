@@ -38,6 +38,7 @@ namespace Client.Wpf.Shell
     {
         private static string ProjectName { get; set; }
         private static bool AccountLoginedOnOtherPlace = false;
+        private static readonly object AccountLoginedOnOtherPlaceLock = new object();
         private static bool isDisconnected = false;
         /// <summary>
         /// Held in a static field so the single-instance mutex stays referenced for the life of the
@@ -159,7 +160,7 @@ namespace Client.Wpf.Shell
                         // Each entry is "menu,sub1,sub2". For menu "A" and submenu line "A:x" the
                         // entry is "A,x". A menu with no submenus becomes just "A" once the
                         // trailing comma is trimmed.
-                        CacheService.Current.CustomAllMenus = menus.Select(menu => menu + "," + string.Join(",", submenus.Where(T => T.Contains(menu)).Select(T => T.Replace(menu, "").Trim(':')))).Select(T => T.TrimEnd(',')).ToArray();
+                        CacheService.Current.CustomAllMenus = menus.Select(menu => menu + "," + string.Join(",", submenus.Where(T => T.StartsWith(menu + ":")).Select(T => T.Substring(menu.Length).Trim(':')))).Select(T => T.TrimEnd(',')).ToArray();
                         // The first two lines of the info file are the full and short custom
                         // names. Skip(1).First() throws on a one-line file, which also lands in
                         // the catch.
@@ -546,7 +547,7 @@ namespace Client.Wpf.Shell
         {
             var name = Assembly.GetExecutingAssembly().GetName().Name;
             ProjectName = CacheService.Current.ProjectName = name;
-            if (CacheService.Current.IsCustom)
+            if (CacheService.Current.IsCustom && !string.IsNullOrEmpty(CacheService.Current.CustomNameShort))
             {
                 ProjectName = CacheService.Current.ProjectName = CacheService.Current.CustomNameShort;
             }
@@ -559,11 +560,11 @@ namespace Client.Wpf.Shell
 
             Lib.Log.Log.Init();
             var path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), CacheService.Current.DomainPathUnique + "\\Log\\");
-            if (CacheService.Current.IsCustom)
+            if (CacheService.Current.IsCustom && !string.IsNullOrEmpty(CacheService.Current.CustomNameShort))
             {
                 path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), CacheService.Current.CustomNameShort + "\\Log\\");
             }
-            // Custom builds log under LocalApplicationData\<short name>\Log; others log under the
+            // Custom builds with a short name log under LocalApplicationData\<short name>\Log; others log under the
             // domain unique path. The log is reconfigured after the path is set so it takes
             // effect.
             Lib.Log.Log.NLogSavePath = path;
@@ -805,10 +806,22 @@ namespace Client.Wpf.Shell
         /// </summary>
         private void ClientManager_AccountLoginedOnOtherPlace(object sender, EventArgs e)
         {
-            if (!AccountLoginedOnOtherPlace)
+            if (SetAccountLoginedOnOtherPlace())
             {
-                AccountLoginedOnOtherPlace = true;
                 DisConnected();
+            }
+        }
+
+        /// <summary>
+        /// Sets AccountLoginedOnOtherPlace and answers true only for the first of the notices that the server's thread
+        /// and the UI's exception handler report at nearly the same time.
+        /// </summary>
+        private static bool SetAccountLoginedOnOtherPlace()
+        {
+            lock (AccountLoginedOnOtherPlaceLock)
+            {
+                if (AccountLoginedOnOtherPlace) return false;
+                return AccountLoginedOnOtherPlace = true;
             }
         }
 
@@ -909,9 +922,8 @@ namespace Client.Wpf.Shell
                     break;
 
                 case FaultException<UserLoginedOnOtherPlaceException> _:
-                    if (!AccountLoginedOnOtherPlace)
+                    if (SetAccountLoginedOnOtherPlace())
                     {
-                        AccountLoginedOnOtherPlace = true;
                         DisConnected();
                     }
                     break;
@@ -941,9 +953,8 @@ namespace Client.Wpf.Shell
 
                 case FaultException<UserNotLoginedException> _:
                     Info(LanguageManager.Lang.StringError_UserNotLoginedException);
-                    if (!AccountLoginedOnOtherPlace)
+                    if (SetAccountLoginedOnOtherPlace())
                     {
-                        AccountLoginedOnOtherPlace = true;
                         DisConnected();
                     }
                     break;

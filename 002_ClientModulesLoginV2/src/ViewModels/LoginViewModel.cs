@@ -355,7 +355,7 @@ namespace Client.Modules.LoginV2.ViewModels
             var culTure = HandleUILang(user);
 
             LoginApp loginApp = LoginApp.Client;
-            if (CacheService.Current.IsCustom)
+            if (CacheService.Current.IsCustom && !string.IsNullOrEmpty(CacheService.Current.CustomNameShort))
             {
                 var custonName = typeof(LoginApp).GetEnumNames().FirstOrDefault(X => X.ToLower().Contains(CacheService.Current.CustomNameShort.ToLower()));
                 if (!string.IsNullOrEmpty(custonName)) loginApp = (LoginApp)Enum.Parse(typeof(LoginApp), custonName);
