@@ -81,6 +81,8 @@ namespace Core.ClientService.Client
                 {
                     throw new FaultException<SourceLanguageIsWrongException>(new SourceLanguageIsWrongException { DetectedLanguageType = detected.Value });
                 }
+                // The job's start is reported on its own, with no stage inside it.
+                Report(progress, new StepInfo<CS_MergeTranslateStep>());
                 var parts = 1 + (int)(new FileInfo(srcFullPath).Length / PartSize);
                 Report(splitCount, parts);
                 for (int part = 0; part < parts; part++)

@@ -38,6 +38,13 @@ namespace Tests
             var record = Records.Single();
             Assert.Equal(LocalStatus.Successed, record.Status);
             Assert.Equal(target, record.TargetPath);
+
+            // A result of a type the menu has no file type for opens the menu without one.
+            source = Dir.File("notes.rtf", "Hello");
+            await view.HandleTransAction(source, source, LanguageType.en, LanguageType.zs);
+
+            Assert.Null(((UILogedMenuModel)view.UIModel).FileType);
+            Assert.Equal(LocalStatus.Successed, Records.Last().Status);
         }
 
         [Fact]

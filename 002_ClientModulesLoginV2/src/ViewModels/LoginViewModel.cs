@@ -375,8 +375,8 @@ namespace Client.Modules.LoginV2.ViewModels
                 return;
 
             });
-            await CallFirstMemory();
             if (!islogining) return;
+            await CallFirstMemory();
             CacheService.Current.ViewProcess = CurrentViewProcess.Login;
             
            

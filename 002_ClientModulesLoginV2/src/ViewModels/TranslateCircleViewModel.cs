@@ -81,7 +81,7 @@ namespace Client.Modules.LoginV2.ViewModels
             {
                 IsStartTrans = false;
                 IsHasFile = true;
-                UIModel = new UILogedMenuModel() { FileType = (TransFileType)obj };
+                UIModel = new UILogedMenuModel() { FileType = (TransFileType?)obj };
             });
             ToMenuCommand = new Common.ViewModel.RelayCommand(() =>
             {
@@ -317,7 +317,7 @@ namespace Client.Modules.LoginV2.ViewModels
                         SplitChildPercent = e.Child.Child.Percent;
                     }
                 }
-                else if (e.Child.Name != CS_MergeTranslateStep.Translate)
+                else if (e.Child != null && e.Child.Name != CS_MergeTranslateStep.Translate)
                 {
                     SplitCount = 0;
                 }
@@ -493,9 +493,10 @@ namespace Client.Modules.LoginV2.ViewModels
                         // The detected language is matched to a known flag by its code. The
                         // display name is then read from the LangUnit property "StringFlags_" plus
                         // the code in upper case. For example, code "en" maps to StringFlags_EN.
-                        var DetectedLang = Client.Service.StaticService.CacheService.Current.AllFlags.FirstOrDefault(t => t.LangCode == exception.Detail.DetectedLanguageType.ToString());
+                        // A language with no flag or no such property is shown by its code.
+                        var DetectedLang = Client.Service.StaticService.CacheService.Current.AllFlags.FirstOrDefault(t => t.LangCode == exception.Detail.DetectedLanguageType.ToString()) ?? new Client.MapModels.FlagInfoVModel() { LangCode = exception.Detail.DetectedLanguageType.ToString() };
                         LogResult(nameof(ClientManager.MergeTranslateFileAsync), "检测到的语言为：" + DetectedLang.LangCode);
-                        DetectedLang.Name = typeof(LangUnit).GetProperties().FirstOrDefault(T => T.Name == "StringFlags_" + DetectedLang.LangCode.ToUpper()).GetValue(LanguageManager.Lang).ToString();
+                        DetectedLang.Name = typeof(LangUnit).GetProperties().FirstOrDefault(T => T.Name == "StringFlags_" + DetectedLang.LangCode.ToUpper())?.GetValue(LanguageManager.Lang)?.ToString() ?? DetectedLang.LangCode;
                         MessageBase.Confirm(LanguageManager.Lang.StringMsg_CheckTranslateLangResult + DetectedLang.Name + "\r\n" + LanguageManager.Lang.StringMsg_CheckTranslateLangNot,
                                             async () =>
                                                 {
