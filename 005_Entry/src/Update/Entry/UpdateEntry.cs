@@ -202,6 +202,8 @@ namespace Update.Entry
                             };
                             downLoading.Loaded += async (sender, e) =>
                                  {
+                                     try
+                                         {
                                      string downPath = null;
                                      if (testDownPath != null)
                                          {
@@ -213,6 +215,12 @@ namespace Update.Entry
                                          }
                                      await HandleUpdate(new HandlePaths() { TargetPath = downPath, UniquePath = UpdateEntryParas.Tag });
                                      ToUpdate(downPath);
+                                         }
+                                     catch (Exception ex)
+                                         {
+                                         Log.Error("Update Server Error！->" + UpdateParaModel.Server, ex);
+                                         UpdateEntryParas?.ErrorAction(ex);
+                                         }
                                  };
                             downLoading.Topmost = true;
                             downLoading.ShowDialog();
