@@ -21,6 +21,7 @@ namespace Client.Update.Controls
         }
         protected override void OnValueChanged(double oldValue, double newValue)
         {
+            base.OnValueChanged(oldValue, newValue);
             // No animation before the template is applied; Track width is read at change time, so
             // it is 0 before layout.
             if (Track != null)

@@ -43,6 +43,7 @@ namespace Client.Update.Controls
         }
         protected override void OnValueChanged(double oldValue, double newValue)
         {
+            base.OnValueChanged(oldValue, newValue);
             if (Track != null)
             {
                 GetRocketSB();
