@@ -98,7 +98,7 @@ public class UpdateLangUnit : DependencyObject
 
                         try
                             {
-                            xUpdate = Application.LoadComponent(new Uri(string.Format("/Update.Base;component/Language/{0}.xaml", Source), UriKind.RelativeOrAbsolute)) as ResourceDictionary;
+                            xUpdate = Application.LoadComponent(new Uri(string.Format("/Update.Entry;component/Language/{0}.xaml", Source), UriKind.RelativeOrAbsolute)) as ResourceDictionary;
 
                             }
                         catch
