@@ -20,8 +20,8 @@ namespace BuildCustomTask
         {
             if (Directory.Exists(OutputDir))
             {
-                DirectoryInfo outputDIrInfo = new DirectoryInfo(OutputDir);
-                outputDIrInfo.GetFiles().ToList().ForEach(file =>
+                DirectoryInfo outputDirInfo = new DirectoryInfo(OutputDir);
+                outputDirInfo.GetFiles().ToList().ForEach(file =>
                 {
                     File.Delete(file.FullName);
                 });

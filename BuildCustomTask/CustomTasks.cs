@@ -73,8 +73,8 @@ namespace BuildCustomTask
         {
             if (Directory.Exists(InputDir))
             {
-                DirectoryInfo outputDIrInfo = new DirectoryInfo(InputDir);
-                outputDIrInfo.GetFiles().ToList().ForEach(file =>
+                DirectoryInfo inputDirInfo = new DirectoryInfo(InputDir);
+                inputDirInfo.GetFiles().ToList().ForEach(file =>
                 {
                     File.Delete(file.FullName);
                 });

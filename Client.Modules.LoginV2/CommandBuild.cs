@@ -27,7 +27,7 @@ namespace Client.Modules.LoginV2
     public class CommandBuild
     {
 
-        #region mebers
+        #region members
         private ObservableCollection<MenuInfoVModel> Menus;
         private Client.Service.WcfService.LocalClientService LocalClientService = new Client.Service.WcfService.LocalClientService();
         private Client.MapModels.UserConfigurationVModel UserConfig;
@@ -246,7 +246,7 @@ namespace Client.Modules.LoginV2
             LocalClientService.UpdateMenuDoubleLang(UserConfig, (str) => GetTopMenuItem(str), (str) => GetSecondMenuItem(str));
 
             // Every value except CloseDL counts as bilingual display being on.
-            bool IsDoubleLang = DoubleLangEnum == DoubleLangEnum.CloseDL ? false : true;
+            bool IsDoubleLang = DoubleLangEnum != DoubleLangEnum.CloseDL;
             //通知主界面更新多语言状态
             MessageBase.NotifyObject("UpdateIsDoubleLang", IsDoubleLang);
         }

@@ -56,9 +56,7 @@ namespace Client.Update
         {
             JsonSerializer serializer = new JsonSerializer();
             StringReader sr = new StringReader(json);
-            object o = serializer.Deserialize(new JsonTextReader(sr), typeof(List<T>));
-            List<T> list = o as List<T>;
-            return list;
+            return serializer.Deserialize(new JsonTextReader(sr), typeof(List<T>)) as List<T>;
         }
         /// <summary>
         /// Only parse errors are caught and yield null; a missing or unreadable file throws from
@@ -142,10 +140,10 @@ namespace Client.Update
                         // This file is parsed as a JSON list of BrushModel. A missing entry leaves
                         // its brush null, and ESWhiteText supplies both the font and the white
                         // brush.
-                        var execPath = System.IO.Path.Combine(view.SrcPath,"Update\\Custom.dll");
-                        if (File.Exists(execPath))
+                        var colorFilePath = System.IO.Path.Combine(view.SrcPath,"Update\\Custom.dll");
+                        if (File.Exists(colorFilePath))
                         {
-                            var ctcAdvanceColorsModels = LoadCtcColorFile(execPath);
+                            var ctcAdvanceColorsModels = LoadCtcColorFile(colorFilePath);
                             view.CustomBackBrush = ctcAdvanceColorsModels?.FirstOrDefault(x => x.Name == "ESMainColor")?.Value;
                             view.CustomBorderBrush = ctcAdvanceColorsModels?.FirstOrDefault(x => x.Name == "ESBlurColor")
                                 ?.Value;
@@ -187,10 +185,10 @@ namespace Client.Update
             view.UpdateType = type.Value;
             // GetProcessById throws when no process has that id; the parent is killed before the
             // update window opens.
-            var pid = Process.GetProcessById(int.Parse(view.ParentProcessID));
-            if (pid!=null)
+            var parentProcess = Process.GetProcessById(int.Parse(view.ParentProcessID));
+            if (parentProcess!=null)
             {
-                pid.Kill();
+                parentProcess.Kill();
                 Log.Info("Update", "Kill Parent Process！Loaded！");
             }
 

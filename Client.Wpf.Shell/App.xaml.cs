@@ -77,7 +77,7 @@ namespace Client.Wpf.Shell
         /// </summary>
         protected override void OnStartup(StartupEventArgs e)
         {
-            InitCutomInfos();
+            InitCustomInfos();
             InitDefineArg();
             InitBegin();
             InitLanguage();
@@ -124,7 +124,7 @@ namespace Client.Wpf.Shell
                 InitDefineWithConfig();
         }
 
-        private void InitCutomInfos()
+        private void InitCustomInfos()
         {
             var dir = new DirectoryInfo(Environment.CurrentDirectory);
             var customdir = dir.GetDirectories("Custom", SearchOption.TopDirectoryOnly);
@@ -181,7 +181,7 @@ namespace Client.Wpf.Shell
 
         private void InitStartArg(StartupEventArgs e)
         {
-            GetSatrtArg(e);
+            GetStartArg(e);
             if (e.Args.Count() == 0 && isDebugShortCut == true)
             {
                 InitStartArgS(startArg);
@@ -253,7 +253,6 @@ namespace Client.Wpf.Shell
         private void InitDefine()
         {
             CacheService.Current.DomainType = DomainType.ctc3_FaKe.ToString();
-            CacheService.Current.DomainType = DomainType.ctc3_FaKe.ToString();
         }
 
         private static void InitStartArgS(string[] arg)
@@ -319,7 +318,7 @@ namespace Client.Wpf.Shell
             return principal.IsInRole(WindowsBuiltInRole.Administrator);
         }
 
-        private void GetSatrtArg(StartupEventArgs e)
+        private void GetStartArg(StartupEventArgs e)
         {
             if (e.Args.Count() != 0)
             {
@@ -467,8 +466,8 @@ namespace Client.Wpf.Shell
                     });
                 }
             };
-            var uu = new UpdateEntry(updateImpl);
-            await uu.Update();
+            var updateEntry = new UpdateEntry(updateImpl);
+            await updateEntry.Update();
         }
 
         private void CheckUpdatePath()
@@ -510,9 +509,7 @@ namespace Client.Wpf.Shell
                 Action<double> action = (double percent) =>
                 {
                     Log.Info("Update DownloadAsync->" + percent.ToString());
-                    // The round-trip through string keeps the value unchanged apart from
-                    // formatting precision. For example, 42.5 stays 42.5.
-                    dataContext.DownLoadPercent = double.Parse(percent.ToString());
+                    dataContext.DownLoadPercent = percent;
                 };
 
                 string downPath = await ClientManager.DownloadAsync(action);
@@ -643,9 +640,9 @@ namespace Client.Wpf.Shell
             // Called from InitServer with true once connected, or false on failure. On failure a
             // public address is pinged to log whether the network is reachable at all, and the
             // main window is brought to the front.
-            ClientServerAction = new Action<bool>(async (obj) =>
+            ClientServerAction = new Action<bool>(async (connected) =>
             {
-                if (!bool.Parse(obj.ToString()))
+                if (!connected)
                 {
                     var pingAddress = "114.114.114.114";
                     bool result = await Ping(pingAddress);
@@ -674,7 +671,7 @@ namespace Client.Wpf.Shell
             // The connection runs without being awaited, so startup continues at once. Its outcome
             // is reported only through ClientServerAction, which must be set before InitServer
             // runs.
-            var connectTask = InitClientServer();
+            _ = InitClientServer();
         }
 
         private Task<bool> InitClientServer()
@@ -705,10 +702,10 @@ namespace Client.Wpf.Shell
             if (!singleInstance)
             {
                 Log.Info($"CheckTwice Exists！");
-                Process[] threads = Process.GetProcessesByName(ProjectName);
-                Log.Info($"CheckTwice Exists！Count->{threads.Length}");
+                Process[] processes = Process.GetProcessesByName(ProjectName);
+                Log.Info($"CheckTwice Exists！Count->{processes.Length}");
 
-                var ids = string.Join(",", threads.Select(T => T.Id.ToString()));
+                var ids = string.Join(",", processes.Select(T => T.Id.ToString()));
                 Log.Info($"CheckTwice Exists！IDS->" + ids);
                 Log.Info($"CheckTwice Exit Current Process ID->{Process.GetCurrentProcess().Id}");
                 Log.Info($"******************************************");
@@ -786,10 +783,10 @@ namespace Client.Wpf.Shell
         {
             try
             {
-                System.Net.NetworkInformation.Ping p1 = new System.Net.NetworkInformation.Ping();
+                System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
                 Log.Info("Ping-> Start!");
                 // Times out after 10 000 ms. Exceptions such as an invalid host count as failure.
-                System.Net.NetworkInformation.PingReply reply = await p1.SendPingAsync(host, 10 * 1000);
+                System.Net.NetworkInformation.PingReply reply = await ping.SendPingAsync(host, 10 * 1000);
                 Log.Info("Ping->" + reply.Status);
                 return (reply.Status == System.Net.NetworkInformation.IPStatus.Success);
             }

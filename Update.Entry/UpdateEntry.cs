@@ -106,7 +106,7 @@ namespace Update.Entry
                     for (int i = 0; i < 10; i++)
                         {
                         Thread.Sleep(500);
-                        percentAction(System.Convert.ToDouble(((i + 1) * 10)));
+                        percentAction((i + 1) * 10);
                         }
                     return downPath;
                 });
@@ -168,20 +168,20 @@ namespace Update.Entry
                     {
                     Log.Info(string.Format("CheckUpdate->{0},{1},{2},{3},{4}", UpdateParaModel.Server, UpdateParaModel.Port, UpdateParaModel.TempFolder, UpdateParaModel.Tag, testDownPath));
                     ClientManager.Init(UpdateParaModel.Server, UpdateParaModel.Port, UpdateParaModel.TempFolder, UpdateParaModel.Tag);
-                    bool a;
+                    bool needUpdate;
                     if (testDownPath != null)
                         {
-                        a = await CheckVersionAsync();
+                        needUpdate = await CheckVersionAsync();
 
                         }
                     else
                         {
-                        var r = await ClientManager.Proxy.CheckVersionAsync(UpdateParaModel.Version, UpdateParaModel.Tag);
-                        a = r.NeedUpdate;
-                        UpdateEntryParas.Version = r.NewVersion;
+                        var result = await ClientManager.Proxy.CheckVersionAsync(UpdateParaModel.Version, UpdateParaModel.Tag);
+                        needUpdate = result.NeedUpdate;
+                        UpdateEntryParas.Version = result.NewVersion;
                         }
 
-                    if (a)
+                    if (needUpdate)
                         {
                         UpdateEntryParas?.BeginUpdateAction();
                         Application.Current.Dispatcher.Invoke(new Action(() =>
@@ -191,7 +191,7 @@ namespace Update.Entry
                             Action<double> processAction = (percent) =>
                                  {
                                      Lib.Log.Log.Info("Update DownloadAsync->" + percent);
-                                     dataContext.DownLoadPercent = double.Parse(percent.ToString());
+                                     dataContext.DownLoadPercent = percent;
                                  };
 
                             dataContext = new DownloadingViewModel(UpdateEntryParas);
@@ -272,8 +272,8 @@ namespace Update.Entry
 
         private void ToUpdate(string downPath)
             {
-            Process p = new Process();
-            var a = new
+            Process process = new Process();
+            var args = new
             {
                 currentDir = Environment.CurrentDirectory,
                 ServerIP = UpdateEntryParas.Server,
@@ -286,32 +286,32 @@ namespace Update.Entry
                 Tag = UpdateEntryParas.Tag,
                 UpdateName = UpdateEntryParas.UpdateName
             };
-            Log.Info("ToUpdate Arguments->" + a.ToString());
-            var ArgList = new List<string>() { a.currentDir, a.ServerIP, a.DomainType, a.DomainPathUnique, a.TmpPath, a.Version, a.downPath, a.currentPId, a.Tag };
+            Log.Info("ToUpdate Arguments->" + args.ToString());
+            var ArgList = new List<string>() { args.currentDir, args.ServerIP, args.DomainType, args.DomainPathUnique, args.TmpPath, args.Version, args.downPath, args.currentPId, args.Tag };
             string Arguments = string.Empty;
             string FileName = string.Empty;
             switch (UpdateEntryParas.Type)
                 {
                 case UpdateType.CTC:
                     Arguments = string.Join(" ", ArgList.Select(T => { return QuoteArgument(T); }));
-                    FileName = Path.Combine(Path.GetTempPath(), a.DomainPathUnique + @"\TmpUpdate\Update For " + a.UpdateName + ".exe");
+                    FileName = Path.Combine(Path.GetTempPath(), args.DomainPathUnique + @"\TmpUpdate\Update For " + args.UpdateName + ".exe");
                     break;
                 case UpdateType.DrariniaConverter:
                     Arguments = string.Join(" ", ArgList.Where((t, index) => { return (index == 0 || index == 6 || index == 7); }).Select(T => { return QuoteArgument(T); }));
-                    FileName = Path.Combine(Path.GetTempPath(), a.DomainPathUnique + @"\TmpUpdate\Update For " + a.UpdateName + ".exe");
+                    FileName = Path.Combine(Path.GetTempPath(), args.DomainPathUnique + @"\TmpUpdate\Update For " + args.UpdateName + ".exe");
                     break;
                 case UpdateType.SandGlass:
                     Arguments = string.Join(" ", ArgList.Where((t, index) => { return (index == 0 || index == 6 || index == 7 || index == 8); }).Select(T => { return QuoteArgument(T); }));
-                    FileName = Path.Combine(Path.GetTempPath(), a.DomainPathUnique + @"\TmpUpdate\Update For " + a.UpdateName + ".exe");
+                    FileName = Path.Combine(Path.GetTempPath(), args.DomainPathUnique + @"\TmpUpdate\Update For " + args.UpdateName + ".exe");
                     break;
                 default:
                     break;
                 }
-            p.StartInfo.FileName = FileName;
-            p.StartInfo.Arguments = Arguments;
+            process.StartInfo.FileName = FileName;
+            process.StartInfo.Arguments = Arguments;
             try
                 {
-                p.Start();
+                process.Start();
                 }
             catch (Exception ex)
                 {

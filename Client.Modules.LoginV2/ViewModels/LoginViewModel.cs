@@ -56,7 +56,7 @@ namespace Client.Modules.LoginV2.ViewModels
                 else
                 if (StartLogoModel is UIBubblesModel)
                 {
-                    StartLogoModel = new UIFireLogoModel(); ;
+                    StartLogoModel = new UIFireLogoModel();
                 }
                 else
                 if (StartLogoModel is UILogoModel)
@@ -74,7 +74,7 @@ namespace Client.Modules.LoginV2.ViewModels
                 else
                 if (StartLogoModel is UIBubblesModel)
                 {
-                    StartLogoModel = new UIFireSGLogoModel(); ;
+                    StartLogoModel = new UIFireSGLogoModel();
                 }
                 else
                 if (StartLogoModel is UILogoModel)
@@ -357,8 +357,8 @@ namespace Client.Modules.LoginV2.ViewModels
             LoginApp loginApp = LoginApp.Client;
             if (CacheService.Current.IsCustom && !string.IsNullOrEmpty(CacheService.Current.CustomNameShort))
             {
-                var custonName = typeof(LoginApp).GetEnumNames().FirstOrDefault(X => X.ToLower().Contains(CacheService.Current.CustomNameShort.ToLower()));
-                if (!string.IsNullOrEmpty(custonName)) loginApp = (LoginApp)Enum.Parse(typeof(LoginApp), custonName);
+                var customName = typeof(LoginApp).GetEnumNames().FirstOrDefault(X => X.ToLower().Contains(CacheService.Current.CustomNameShort.ToLower()));
+                if (!string.IsNullOrEmpty(customName)) loginApp = (LoginApp)Enum.Parse(typeof(LoginApp), customName);
             }
 
             user.Password = user.Password == null ? "" : user.Password;
@@ -407,11 +407,11 @@ namespace Client.Modules.LoginV2.ViewModels
 
         private void HandleLogo(ClientLoginResult loginret)
         {
-            var lgc = loginret.Logo;
+            var logo = loginret.Logo;
 
-            if (lgc != null)
+            if (logo != null)
             {
-                var image = ByteArrayToBitmapImage(lgc);
+                var image = ByteArrayToBitmapImage(logo);
                 CacheService.Current.IIcon = image;
                 CacheService.Current.IIconM = image;
                 CacheService.Current.IIconA = image;

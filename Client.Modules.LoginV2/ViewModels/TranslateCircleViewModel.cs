@@ -48,10 +48,10 @@ namespace Client.Modules.LoginV2.ViewModels
 
         private int _currentSplitIndex;
 
-        private bool isFILPLeft;
-        private bool isFILPUp;
-        private bool isFILPRight;
-        private bool isFILPDown;
+        private bool isFlipLeft;
+        private bool isFlipUp;
+        private bool isFlipRight;
+        private bool isFlipDown;
 
         private RotateDirection _RotateDirection;
 
@@ -96,15 +96,12 @@ namespace Client.Modules.LoginV2.ViewModels
         }
 
         /// <summary>
-        /// Next(0, 4) gives 0 to 3. That value is parsed as the underlying value of
-        /// RotateDirection.
+        /// Next(0, 4) gives 0 to 3, the underlying value of a RotateDirection.
         /// </summary>
         private RotateDirection RandomDirection()
         {
-            Random _rnd = new Random();
-            var type = _rnd.Next(0, 4);
-            var directionType = (RotateDirection)Enum.Parse(typeof(RotateDirection), type.ToString());
-            return directionType;
+            Random random = new Random();
+            return (RotateDirection)random.Next(0, 4);
         }
 
         public UIModel PercentUIModel
@@ -170,28 +167,28 @@ namespace Client.Modules.LoginV2.ViewModels
             set { _currentSplitIndex = value; RaisePropertyChanged("CurrentSplitIndex"); }
         }
 
-        public bool IsFilpLeft
+        public bool IsFlipLeft
         {
-            get { return isFILPLeft; }
-            set { isFILPLeft = value; RaisePropertyChanged("IsFilpLeft"); }
+            get { return isFlipLeft; }
+            set { isFlipLeft = value; RaisePropertyChanged("IsFlipLeft"); }
         }
 
-        public bool IsFilpUp
+        public bool IsFlipUp
         {
-            get { return isFILPUp; }
-            set { isFILPUp = value; RaisePropertyChanged("IsFilpUp"); }
+            get { return isFlipUp; }
+            set { isFlipUp = value; RaisePropertyChanged("IsFlipUp"); }
         }
 
-        public bool IsFilpRight
+        public bool IsFlipRight
         {
-            get { return isFILPRight; }
-            set { isFILPRight = value; RaisePropertyChanged("IsFilpRight"); }
+            get { return isFlipRight; }
+            set { isFlipRight = value; RaisePropertyChanged("IsFlipRight"); }
         }
 
-        public bool IsFilPDown
+        public bool IsFlipDown
         {
-            get { return isFILPDown; }
-            set { isFILPDown = value; RaisePropertyChanged("IsFilPDown"); }
+            get { return isFlipDown; }
+            set { isFlipDown = value; RaisePropertyChanged("IsFlipDown"); }
         }
 
         public RotateDirection RotateDirection
@@ -330,9 +327,9 @@ namespace Client.Modules.LoginV2.ViewModels
                 // Kept in the static field so that LoadedAction can restore the last value when
                 // the view is loaded again.
                 CurrentPercent = value;
-                MessageBase.NotifyObject("UpdateTranslatePercent", CurrentPercent.ToString());
+                MessageBase.NotifyObject("UpdateTranslatePercent", CurrentPercent);
 
-                Log.Info("ClientManager_Progress!->" + (PercentUIModel as UIPercentModel).Percent.ToString());
+                Log.Info("ClientManager_Progress!->" + (PercentUIModel as UIPercentModel).Percent);
                 var percentdata = (localdata, value);
 
 
@@ -349,9 +346,9 @@ namespace Client.Modules.LoginV2.ViewModels
             // The service calls this with the number of parts. The notice appears only when the
             // user set no page split and the file was still split into more than one part. In
             // every other case the notice is cleared.
-            Action<int> splitCount = dob =>
+            Action<int> splitCount = count =>
             {
-                SplitCount = int.Parse(dob.ToString());
+                SplitCount = count;
                 Log.Info("splitCount->" + SplitCount);
                 if (!Client.Service.StaticService.CacheService.Current.SplitPages.HasValue && SplitCount > 1)
                 {
@@ -615,15 +612,14 @@ namespace Client.Modules.LoginV2.ViewModels
         /// </summary>
         private void TransComplete(string targetPath, string sourcePath)
         {
-            var _targetPath = targetPath;
             LogResult(nameof(ClientManager.MergeTranslateFileAsync), "targetPath :" + targetPath);
             // The extension is lowercased because GetFileType matches lowercase extensions only.
-            var fileType = GetFileType(System.IO.Path.GetExtension(_targetPath).ToLower());
+            var fileType = GetFileType(System.IO.Path.GetExtension(targetPath).ToLower());
 
             MessageBase.NotifyObject("UpdateTranslateStatus", false);
             MessageBase.NotifyObject("UpdateTranslateFileType", fileType);
             MessageBase.NotifyObject("UpdateTranslatePercent", fileType.ToString());
-            MessageBase.NotifyObject("UpdateTranslateFileName", _targetPath);
+            MessageBase.NotifyObject("UpdateTranslateFileName", targetPath);
             MessageBase.Notify("UpdateLeftWordsCount", "");
             MessageBase.Notify("UpdateFileLibs", "");
             MessageBase.Notify("ToMenuUI", "");

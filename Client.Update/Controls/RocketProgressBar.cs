@@ -69,18 +69,18 @@ namespace Client.Update.Controls
         {
             var percent = Value / 100.0;
             Storyboard StoryboardFillBack = new Storyboard();
-            BuildDouleKeyFrames(StoryboardFillBack, FillBack, new PropertyPath("(FrameworkElement.Height)"), BuildKeyFrame(percent*200, 0.5));
+            BuildDoubleKeyFrames(StoryboardFillBack, FillBack, new PropertyPath("(FrameworkElement.Height)"), BuildKeyFrame(percent*200, 0.5));
 
             Storyboard NoDurationStoryboard = new Storyboard();
 
-            BuildDouleKeyFrames(NoDurationStoryboard, PathListBox, new PropertyPath("(ec:PathListBox.LayoutPaths)[0].(ec:LayoutPath.Start)"), BuildKeyFrame(percent, 0.5));
+            BuildDoubleKeyFrames(NoDurationStoryboard, PathListBox, new PropertyPath("(ec:PathListBox.LayoutPaths)[0].(ec:LayoutPath.Start)"), BuildKeyFrame(percent, 0.5));
 
             // From 70 the rocket shrinks by (1 − percent) × 3, so 70 gives 0.9, 90 gives 0.3 and
             // 100 gives 0.
             if (Value >= 70)
             {
-                BuildDouleKeyFrames(NoDurationStoryboard, PathListBox, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[0].(ScaleTransform.ScaleY)"), BuildKeyFrame((1 - percent) * 3, 0.5));
-                BuildDouleKeyFrames(NoDurationStoryboard, PathListBox, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[0].(ScaleTransform.ScaleX)"), BuildKeyFrame((1 - percent) * 3, 0.5));
+                BuildDoubleKeyFrames(NoDurationStoryboard, PathListBox, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[0].(ScaleTransform.ScaleY)"), BuildKeyFrame((1 - percent) * 3, 0.5));
+                BuildDoubleKeyFrames(NoDurationStoryboard, PathListBox, new PropertyPath("(UIElement.RenderTransform).(TransformGroup.Children)[0].(ScaleTransform.ScaleX)"), BuildKeyFrame((1 - percent) * 3, 0.5));
             }
 
             // The fill animation starts only after the path animation completes, so the fill ends
@@ -110,7 +110,7 @@ namespace Client.Update.Controls
         /// Adds one key-frame animation for the given target and property to the storyboard and
         /// returns it.
         /// </summary>
-        DoubleAnimationUsingKeyFrames BuildDouleKeyFrames(Storyboard Storyboard, FrameworkElement target, PropertyPath propertyPath, params EasingDoubleKeyFrame[] frames)
+        DoubleAnimationUsingKeyFrames BuildDoubleKeyFrames(Storyboard Storyboard, FrameworkElement target, PropertyPath propertyPath, params EasingDoubleKeyFrame[] frames)
         {
             DoubleAnimationUsingKeyFrames DoubleAnimationUsingKeyFrames = new DoubleAnimationUsingKeyFrames();
             frames.ToList().ForEach(frame =>
